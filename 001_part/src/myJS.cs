@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class myJS : MonoBehaviour
 {
+    public string message;
+
     /// <summary>
     /// Unity may construct components off the main thread; assign fields only.
     /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class CallJSCode : MonoBehaviour
 {
+	myJS jsScript;
 
 	void Awake()
 	{

@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class CallCSCode : MonoBehaviour {
+    public myCS csScript;
+
     public void Awake () {
         // GetComponent by string name returns Component; cast throws if wrong type, null if
         // absent.
